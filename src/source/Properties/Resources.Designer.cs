@@ -26,8 +26,7 @@ namespace VideoToAviConverter.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("VideoToAviConverter.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("VideoToAviConverter.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
